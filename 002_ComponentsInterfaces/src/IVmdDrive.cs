@@ -9,7 +9,7 @@ public interface IVmdDrive : IDrive
 {
     bool DualControllerNvme { get; }
     brasatec_dual_controller_order DualControllerOrder { get; }
-    brasatec_pci_link_rate NegotiatedLinkRate { get; }
+    brasatec_pci_negotiated_link_rate NegotiatedLinkRate { get; }
 #pragma warning disable IDE1006
     bool PchAttached { get; }
 #pragma warning restore IDE1006

@@ -6,12 +6,28 @@ public class NativeException : System.Exception
 public partial class NativeVrocException : NativeException
 {
     /// <summary>
-    /// Nothing in this class assigns the code, so it reads as zero unless a partial part or
-    /// subclass sets it.
+    /// Set from the native exception; zero for one made from a message alone.
     /// </summary>
     private uint errorCode;
 
     public NativeVrocException(string message) : base(message) { }
+
+    public unsafe NativeVrocException(BRASATEC.VrocException* exception) : base(NativeMessage(exception))
+    {
+        this.errorCode = exception->errorCode;
+    }
+
+    /// <summary>
+    /// The message buffer is null-terminated, or full.
+    /// </summary>
+    private static unsafe string NativeMessage(BRASATEC.VrocException* exception)
+    {
+        int length = 0;
+        while (length < 256 && exception->message[length] != 0)
+            length++;
+
+        return new string(exception->message, 0, length, System.Text.Encoding.ASCII);
+    }
 
     public virtual uint ErrorCode
     {

@@ -195,6 +195,42 @@ namespace PeltaNia
 			raise_PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
 		}
 
+		public Drive(Guid id)
+		{
+			this.id = id;
+		}
+
+		/// <summary>
+		/// Builds a drive from what the driver reports for it.
+		/// </summary>
+		public unsafe Drive(BRASATEC._brasatec_drive* drive) : this(new Guid(&drive->id))
+		{
+			this.SetArrayId(&drive->arrayId);
+			this.SetControllerId(&drive->controllerId);
+			this.ScsiAddress = new Scsi(drive->host, drive->bus, drive->target, drive->lun);
+			this.SetSerialNumber(drive->serialNumber);
+			this.SetServiceLabel(drive->serviceLabel);
+			this.SetModelNumber(drive->modelNumber);
+			this.SetFirmwareRevision(drive->firmwareRevision);
+			this.Size = drive->size;
+			this.LogicalBlockSize = drive->logicalBlockSize;
+			this.PhysicalBlockSize = drive->physicalBlockSize;
+			this.TotalSize = drive->totalSize;
+			this.SetStatus(&drive->status);
+			this.SetUsage(drive->usage);
+			this.SetType(drive->type);
+			this.SetEncryptionAbility(&drive->encryptionAbility);
+			this.SetEncryptionStatus(&drive->encryptionStatus);
+			this.ContainsPartition = drive->containsPartition;
+			this.LedActive = drive->ledActive;
+			this.WriteCacheEnabled = drive->writeCacheEnabled;
+			this.PreBootVisible = drive->preBootVisible;
+			this.ActivateLedSupport = drive->activateLedSupport;
+			this.SystemDrive = drive->systemDrive;
+			this.VolumeLocation0 = drive->volumeLocation0;
+			this.VolumeLocation1 = drive->volumeLocation1;
+		}
+
 		public virtual Guid Id
 		{
 			get

@@ -20,6 +20,26 @@ namespace PeltaNia
 			empty = new Guid();
 		}
 
+		public Guid()
+		{
+			this.group5 = new byte[6];
+		}
+
+		/// <summary>
+		/// Copies a Guid the driver reported.
+		/// </summary>
+		public unsafe Guid(BRASATEC._brasatec_guid* guid)
+		{
+			this.group1 = guid->group1;
+			this.group2 = guid->group2;
+			this.group3 = guid->group3;
+			this.group4 = guid->group4;
+			this.group5 = new byte[6];
+
+			for (int i = 0; i < this.group5.Length; i++)
+				this.group5[i] = guid->group5[i];
+		}
+
 		public static Guid Empty
 		{
 			get

@@ -28,6 +28,14 @@ namespace PeltaNia
 
 		public SataDrive(Guid id) : base(id) { }
 
+		public unsafe SataDrive(BRASATEC._brasatec_sata_drive* drive) : base(&drive->drive)
+		{
+			this.PortNumber = drive->portNumber;
+			this.SetNegotiatedLinkRate(drive->negotiatedLinkRate);
+			this.NcqSupport = drive->ncqSupport;
+			this.IsSsd = drive->isSsd;
+		}
+
 		public virtual byte PortNumber
 		{
 			get

@@ -12,6 +12,11 @@ namespace PeltaNia
 
 		public SataOpticalDrive(Guid id) : base(id) { }
 
+		public unsafe SataOpticalDrive(BRASATEC._brasatec_sata_optical_drive* drive) : base(&drive->drive)
+		{
+			this.PortNumber = drive->portNumber;
+		}
+
 		public virtual byte PortNumber
 		{
 			get

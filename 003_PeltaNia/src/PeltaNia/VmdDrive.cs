@@ -10,7 +10,7 @@ namespace PeltaNia
 		/// </summary>
 		private void SetNegotiatedLinkRate(BRASATEC.brasatec_pci_link_rate negotiatedLinkRateToSet)
 		{
-			this.negotiatedLinkRate = (brasatec_pci_link_rate)negotiatedLinkRateToSet;
+			this.negotiatedLinkRate = (brasatec_pci_negotiated_link_rate)negotiatedLinkRateToSet;
 			this.OnPropertyChanged("NegotiatedLinkRate");
 		}
 
@@ -26,7 +26,7 @@ namespace PeltaNia
 		/// <summary>
 		/// Fields are private, unlike Drive's, so subclasses cannot reach them.
 		/// </summary>
-		private brasatec_pci_link_rate negotiatedLinkRate;
+		private brasatec_pci_negotiated_link_rate negotiatedLinkRate;
 
 		private bool pchAttached;
 
@@ -51,7 +51,21 @@ namespace PeltaNia
 
 		public VmdDrive(Guid id) : base(id) { }
 
-		public virtual brasatec_pci_link_rate NegotiatedLinkRate
+		public unsafe VmdDrive(BRASATEC._brasatec_vmd_drive* drive) : base(&drive->drive)
+		{
+			this.SetNegotiatedLinkRate(drive->negotiatedLinkRate);
+			this.NegotiatedLinkWidth = drive->negotiatedLinkWidth;
+			this.PchAttached = drive->pchAttached;
+			this.SetDualControllerOrder(drive->dualControllerOrder);
+			this.DualControllerNvme = drive->dualControllerNvme;
+			this.SocketNumber = drive->socketNumber;
+			this.VmdControllerNumber = drive->vmdControllerNumber;
+			this.RootPortOffset = drive->rootPortOffset;
+			this.PhysicalSlotNumber = drive->physicalSlotNumber;
+			this.VendorId = drive->vendorId;
+		}
+
+		public virtual brasatec_pci_negotiated_link_rate NegotiatedLinkRate
 		{
 			get
 			{
