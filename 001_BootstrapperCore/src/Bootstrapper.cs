@@ -74,12 +74,19 @@ namespace Bootstrapper.Core
                 exitCode = 1603;
                 Log.WriteException(ex);
 
-                if (!Debugger.IsAttached)
+                try
                 {
-                    Debugger.Launch();
-                }
+                    if (!Debugger.IsAttached)
+                    {
+                        Debugger.Launch();
+                    }
 
-                Debugger.Break();
+                    Debugger.Break();
+                }
+                catch (NotImplementedException)
+                {
+                    // Mono cannot launch a debugger; the exit code must still reach the engine.
+                }
             }
 
             // Must exit to shutdown
