@@ -3,7 +3,9 @@
 using System;
 using System.Linq;
 using System.Threading;
+using System.IO;
 using Bootstrapper.Core;
+using Bootstrapper.Core.Extraction;
 using Intel.Deployment.Framework;
 using Intel.Deployment.Package;
 using Intel.Deployment.Unity;
@@ -39,6 +41,7 @@ namespace SampleSetup
             // bootstrapper as the Win32Exception it is, not wrapped in a resolution failure.
             unityContainer.RegisterInstance<ICommandSettings>(new CommandSettings(unityContainer.Resolve<Command>()));
             unityContainer.RegisterType<IEngine, CoreEngine>(new ContainerControlledLifetimeManager());
+            unityContainer.RegisterType<IExtractionEngine, ExtractionEngine>(new ContainerControlledLifetimeManager());
 
             this.Engine = unityContainer.Resolve<IEngine>();
             this.Bundle = new SampleBundle(unityContainer.Resolve<Engine>(), unityContainer.Resolve<Command>());
@@ -57,6 +60,21 @@ namespace SampleSetup
             events.GetEvent<ExecuteProgressEvent>().Subscribe(e => Log.WriteLine("ExecuteProgress: {0} {1}%", e.PackageId, e.ProgressPercentage));
             events.GetEvent<ProgressEvent>().Subscribe(e => Log.WriteLine("Progress: {0}%", e.OverallPercentage));
             events.GetEvent<ErrorEvent>().Subscribe(code => Log.WriteLine("Error: {0}", code));
+            events.GetEvent<ExtractProgressEvent>().Subscribe(e =>
+            {
+                if (e.ProgressType == Microsoft.Deployment.Compression.ArchiveProgressType.FinishFile)
+                {
+                    Log.WriteLine("Extracted: {0}", e.CurrentFileName);
+                }
+            });
+
+            // Ctrl+C asks the running operation to stop.
+            Console.CancelKeyPress += (sender, e) =>
+            {
+                e.Cancel = true;
+                events.GetEvent<CancelInstallEvent>().Publish();
+            };
+
             events.GetEvent<ApplyCompleteEvent>().Subscribe(e => { Log.WriteLine("ApplyComplete: 0x{0:X8}", e.Status); this.applyStatus = e.Status; this.applied.Set(); });
         }
 
@@ -89,6 +107,15 @@ namespace SampleSetup
                 case BundleAction.About:
                     Log.WriteLine("{0} {1}", this.Engine.GetStringVariable("WixBundleName"), this.Engine.GetVersionVariable("WixBundleVersion"));
                     return 0;
+
+                case BundleAction.ExtractFiles:
+                    return this.container.Resolve<IExtractionEngine>().Extract(new DirectoryInfo(this.settings.ExtractPath));
+
+                case BundleAction.ExtractInf:
+                    return this.container.Resolve<IExtractionEngine>().ExtractInf(new DirectoryInfo(this.settings.ExtractPath));
+
+                case BundleAction.ExtractMup:
+                    return this.container.Resolve<IExtractionEngine>().ExtractMup(new DirectoryInfo(this.settings.ExtractPath));
 
                 default:
                     this.Engine.Detect();

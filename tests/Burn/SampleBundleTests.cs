@@ -11,7 +11,7 @@ namespace Tests.Burn
     /// </summary>
     public class SampleBundleTests
     {
-        private static readonly string RunFolder = FindRunFolder();
+        internal static readonly string RunFolder = FindRunFolder();
 
         private static string FindRunFolder()
         {
@@ -51,7 +51,7 @@ namespace Tests.Burn
             var (exitCode, output) = Run("");
 
             Assert.Equal(0, exitCode);
-            int detect = output.IndexOf("DetectBegin: 2 packages"), plan = output.IndexOf("PlanPackageComplete: Drivers Present -> Install");
+            int detect = output.IndexOf("DetectBegin: 3 packages"), plan = output.IndexOf("PlanPackageComplete: Drivers Present -> Install");
             int execute = output.IndexOf("ExecuteMsiMessage: Drivers"), apply = output.IndexOf("ApplyComplete: 0x00000000");
             Assert.True(detect >= 0 && detect < plan && plan < execute && execute < apply, output);
             Assert.Contains("ResultCode=0", output);
