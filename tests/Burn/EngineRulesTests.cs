@@ -55,9 +55,9 @@ namespace Tests.Burn
             Assert.Equal(1639, error.NativeErrorCode);
         }
 
-        private static (CoreEngine core, BurnEngine burn) MakeEngine()
+        internal static (CoreEngine core, BurnEngine burn) MakeEngine(BundleManifest bundle = null)
         {
-            var burn = new BurnEngine(new BundleManifest());
+            var burn = new BurnEngine(bundle ?? new BundleManifest());
             var engine = (Engine)Activator.CreateInstance(typeof(Engine), BindingFlags.Instance | BindingFlags.NonPublic, null, new object[] { burn }, null);
             return (new CoreEngine(engine), burn);
         }

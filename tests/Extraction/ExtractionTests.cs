@@ -3,12 +3,10 @@ namespace Tests.Extraction
     using System;
     using System.IO;
     using System.Linq;
-    using System.Reflection;
     using global::Bootstrapper.Core;
     using global::Bootstrapper.Core.Extraction;
     using global::Burn;
     using Intel.Tools.DeviceManager;
-    using Microsoft.Tools.WindowsInstallerXml.Bootstrapper;
     using Prism.Events;
     using Tests.Burn;
     using Xunit;
@@ -77,15 +75,14 @@ namespace Tests.Extraction
 
         private static (ExtractionEngine extraction, IEventAggregator events) MakeExtraction(params string[] variables)
         {
-            var burn = new BurnEngine(BundleManifest.Load(Path.Combine(SampleBundleTests.RunFolder, "sample.bundle")));
+            var (engine, burn) = EngineRulesTests.MakeEngine(BundleManifest.Load(Path.Combine(SampleBundleTests.RunFolder, "sample.bundle")));
             foreach (string variable in variables)
             {
                 burn.Variables[variable.Substring(0, variable.IndexOf('='))] = new Variable(VariableType.String, variable.Substring(variable.IndexOf('=') + 1));
             }
 
-            var engine = (Engine)Activator.CreateInstance(typeof(Engine), BindingFlags.Instance | BindingFlags.NonPublic, null, new object[] { burn }, null);
             var events = new EventAggregator();
-            return (new ExtractionEngine(new CoreEngine(engine), events), events);
+            return (new ExtractionEngine(engine, events), events);
         }
 
         [Fact]
