@@ -8,7 +8,6 @@ namespace Intel.Deployment.Framework
     public enum LogLevel
     {
         Standard,
-        Verbose,
         Error,
     }
 
@@ -72,9 +71,7 @@ namespace Intel.Deployment.Framework
         /// </summary>
         public static void Log(this Engine engine, LogLevel level, string message)
         {
-            engine.Log(level == LogLevel.Error ? Microsoft.Tools.WindowsInstallerXml.Bootstrapper.LogLevel.Error
-                : level == LogLevel.Verbose ? Microsoft.Tools.WindowsInstallerXml.Bootstrapper.LogLevel.Verbose
-                : Microsoft.Tools.WindowsInstallerXml.Bootstrapper.LogLevel.Standard, message);
+            engine.Log(level == LogLevel.Error ? Microsoft.Tools.WindowsInstallerXml.Bootstrapper.LogLevel.Error : Microsoft.Tools.WindowsInstallerXml.Bootstrapper.LogLevel.Standard, message);
         }
     }
 }

@@ -95,19 +95,18 @@ namespace Intel.Deployment.WindowsInstaller
     public class MediaCabinet
     {
         private readonly Database database;
+        private readonly string cabinet;
 
         public MediaCabinet(Database database, string cabinet)
         {
             this.database = database;
-            this.Name = cabinet ?? string.Empty;
+            this.cabinet = cabinet ?? string.Empty;
         }
-
-        public string Name { get; }
 
         /// <summary>
         /// An embedded cabinet is a stream of the package, named with a leading '#'.
         /// </summary>
-        public bool IsEmbedded => this.Name.StartsWith("#");
+        public bool IsEmbedded => this.cabinet.StartsWith("#");
 
         /// <summary>
         /// Extracts those of the files that this cabinet holds, sets their ExtractPath and reports
@@ -115,7 +114,7 @@ namespace Intel.Deployment.WindowsInstaller
         /// </summary>
         public void ExtractFiles(List<FileRow> files, EventHandler<ArchiveProgressEventArgs> progress)
         {
-            string streamName = this.Name.TrimStart('#');
+            string streamName = this.cabinet.TrimStart('#');
             string folder = Path.Combine(this.database.TempFolder, streamName);
             var mine = files.Where(file => file.Media.MediaCabinet == this).ToList();
             long total = 0, done = 0;

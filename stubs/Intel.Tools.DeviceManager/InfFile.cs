@@ -18,13 +18,10 @@ namespace Intel.Tools.DeviceManager
 
     public class DriverVersion
     {
-        public DriverVersion(DateTime date, Version version)
+        public DriverVersion(Version version)
         {
-            this.Date = date;
             this.Version = version;
         }
-
-        public DateTime Date { get; }
 
         public Version Version { get; }
     }
@@ -65,11 +62,9 @@ namespace Intel.Tools.DeviceManager
             {
                 string value = this.Values("Version", "DriverVer").FirstOrDefault()
                     ?? throw new InvalidDataException("The INF file has no DriverVer.");
-                string[] parts = value.Split(',').Select(part => part.Trim()).ToArray();
+                string[] parts = value.Split(',');
 
-                return new DriverVersion(
-                    DateTime.ParseExact(parts[0], "MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture),
-                    parts.Length > 1 ? new Version(parts[1]) : new Version(0, 0));
+                return new DriverVersion(parts.Length > 1 ? new Version(parts[1].Trim()) : new Version(0, 0));
             }
         }
 

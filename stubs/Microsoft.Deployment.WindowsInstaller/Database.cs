@@ -31,11 +31,8 @@ namespace Microsoft.Deployment.WindowsInstaller
                 throw new NotSupportedException("The stand-in opens databases read-only.");
             }
 
-            this.FilePath = filePath;
             this.archive = ZipFile.OpenRead(filePath);
         }
-
-        public string FilePath { get; }
 
         /// <summary>
         /// The rows of a table, each keyed by column name; an absent table has no rows.
