@@ -125,23 +125,12 @@ namespace Burn
 
         public void SetVariableVersion(string name, long value)
         {
-            this.Variables[name] = new Variable(VariableType.Numeric, value.ToString()).TryGetVersion(out Version version)
-                ? Variable.FromVersion(version)
-                : throw new ArgumentException(nameof(value));
+            this.Variables[name] = Variable.FromVersion(Variable.Unpack(value));
         }
 
         public int FormatString(string format, StringBuilder formatted, ref int capacity)
         {
-            string text = this.Format(format);
-
-            if (capacity < text.Length + 1)
-            {
-                capacity = text.Length;
-                return E_MOREDATA;
-            }
-
-            formatted.Clear().Append(text);
-            return 0;
+            return CopyOut(this.Format(format), formatted, ref capacity);
         }
 
         /// <summary>
@@ -155,21 +144,28 @@ namespace Burn
 
         public int EscapeString(string input, StringBuilder escaped, ref int capacity)
         {
-            string text = Regex.Replace(input ?? string.Empty, @"[\[\]{}]", match => "[\\" + match.Value + "]");
+            return CopyOut(Regex.Replace(input ?? string.Empty, @"[\[\]{}]", match => "[\\" + match.Value + "]"), escaped, ref capacity);
+        }
 
+        public void EvaluateCondition(string condition, out bool value)
+        {
+            value = Condition.Evaluate(condition, this.Variables);
+        }
+
+        /// <summary>
+        /// Burn's buffer rule: a buffer too small for the text and its terminator gets the length
+        /// needed and E_MOREDATA.
+        /// </summary>
+        private static int CopyOut(string text, StringBuilder buffer, ref int capacity)
+        {
             if (capacity < text.Length + 1)
             {
                 capacity = text.Length;
                 return E_MOREDATA;
             }
 
-            escaped.Clear().Append(text);
+            buffer.Clear().Append(text);
             return 0;
-        }
-
-        public void EvaluateCondition(string condition, out bool value)
-        {
-            value = Condition.Evaluate(condition, this.Variables);
         }
 
         private static int CopyOut(string text, IntPtr buffer, ref int capacity)

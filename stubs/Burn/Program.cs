@@ -93,20 +93,27 @@ namespace Burn
                 }
             }
 
-            object command = new Command();
-            Set(command, "action", action);
-            Set(command, "display", display);
-            Set(command, "restart", restart);
-            Set(command, "resume", ResumeType.None);
-            Set(command, "relation", RelationType.None);
-            Set(command, "wzLayoutDirectory", layoutDirectory);
-            Set(command, "wzCommandLine", string.Join(" ", rest.Select(Quote)));
-            return (Command)command;
+            return NewCommand(action, display, restart, layoutDirectory, string.Join(" ", rest.Select(Quote)));
         }
 
-        private static void Set(object command, string field, object value)
+        /// <summary>
+        /// WiX's Command has no public constructor; Burn fills its fields.
+        /// </summary>
+        public static Command NewCommand(LaunchAction action, Display display, Restart restart, string layoutDirectory, string commandLine)
         {
-            typeof(Command).GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).SetValue(command, value);
+            object command = new Command();
+            var fields = new (string name, object value)[]
+            {
+                ("action", action), ("display", display), ("restart", restart), ("resume", ResumeType.None),
+                ("relation", RelationType.None), ("wzLayoutDirectory", layoutDirectory), ("wzCommandLine", commandLine),
+            };
+
+            foreach (var (name, value) in fields)
+            {
+                typeof(Command).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).SetValue(command, value);
+            }
+
+            return (Command)command;
         }
 
         /// <summary>

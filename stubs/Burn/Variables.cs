@@ -49,11 +49,16 @@ namespace Burn
 
             if (this.Type == VariableType.Numeric && long.TryParse(text, out long packed))
             {
-                value = new Version((int)(packed >> 48 & 0xFFFF), (int)(packed >> 32 & 0xFFFF), (int)(packed >> 16 & 0xFFFF), (int)(packed & 0xFFFF));
+                value = Unpack(packed);
                 return true;
             }
 
             return false;
+        }
+
+        public static Version Unpack(long packed)
+        {
+            return new Version((int)(packed >> 48 & 0xFFFF), (int)(packed >> 32 & 0xFFFF), (int)(packed >> 16 & 0xFFFF), (int)(packed & 0xFFFF));
         }
 
         public static long Pack(Version version)

@@ -13,13 +13,7 @@ namespace Tests.Burn
     {
         private static Command MakeCommand(string commandLine, LaunchAction action = LaunchAction.Install, Display display = Display.Full)
         {
-            object command = new Command();
-            foreach (var (field, value) in new (string, object)[] { ("action", action), ("display", display), ("wzCommandLine", commandLine) })
-            {
-                typeof(Command).GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(command, value);
-            }
-
-            return (Command)command;
+            return Program.NewCommand(action, display, Restart.Prompt, null, commandLine);
         }
 
         [Fact]
