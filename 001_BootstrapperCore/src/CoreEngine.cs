@@ -160,7 +160,15 @@ namespace Bootstrapper.Core
                 return null;
             }
 
-            return burnEngine.NumericVariables[name];
+            try
+            {
+                return burnEngine.NumericVariables[name];
+            }
+            catch (System.ComponentModel.Win32Exception)
+            {
+                // The engine holds the variable but cannot give it as a number.
+                return null;
+            }
         }
 
         public string GetStringVariable(string name)

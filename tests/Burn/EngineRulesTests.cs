@@ -76,10 +76,15 @@ namespace Tests.Burn
             engine.SetNumericVariable("Off", 0);
             engine.SetBooleanVariable("On", true);
             engine.SetStringVariable("Text", "2");
+            engine.SetNumericVariable("Count", 42);
+            engine.SetStringVariable("Above", "Count > 40");
+            engine.SetStringVariable("Below", "Count < 10");
 
             Assert.False(engine.GetBooleanVariable("Off"));
             Assert.True(engine.GetBooleanVariable("On"));
             Assert.True(engine.GetBooleanVariable("Text"));
+            Assert.True(engine.GetBooleanVariable("Above"));
+            Assert.False(engine.GetBooleanVariable("Below"));
             Assert.Null(engine.GetBooleanVariable("Missing"));
             Assert.Null(engine.GetBooleanVariable(" "));
         }
