@@ -76,12 +76,18 @@ namespace Bootstrapper.Core
 
                 try
                 {
+#if DEBUG
                     if (!Debugger.IsAttached)
                     {
                         Debugger.Launch();
                     }
+#endif
 
-                    Debugger.Break();
+                    // Without a debugger a break would end the process before Exit.
+                    if (Debugger.IsAttached)
+                    {
+                        Debugger.Break();
+                    }
                 }
                 catch (NotImplementedException)
                 {

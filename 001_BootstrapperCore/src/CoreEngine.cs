@@ -81,9 +81,9 @@ namespace Bootstrapper.Core
         /// </summary>
         public string FormatString(string format)
         {
-            // Loops because a formatted value can bring in further [Variable] references. A value
-            // that keeps expanding to bracketed text, or a literal bracket pair the engine leaves
-            // as is, keeps the loop running.
+            // Loops because a formatted value can bring in further [Variable] references, and stops
+            // once the engine leaves the text as it is, such as a literal bracket pair. A value
+            // that keeps expanding to longer bracketed text keeps the loop running.
             while (ContainsVariable(format))
             {
                 if (Environment.Is64BitOperatingSystem)
@@ -101,7 +101,13 @@ namespace Bootstrapper.Core
                     format = format.Replace("[PlatformSystemFolder]", "[SystemFolder]");
                 }
 
-                format = burnEngine.FormatString(format);
+                string formatted = burnEngine.FormatString(format);
+                if (formatted == format)
+                {
+                    break;
+                }
+
+                format = formatted;
             }
 
             return format;

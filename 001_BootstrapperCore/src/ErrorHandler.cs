@@ -169,8 +169,8 @@ namespace Bootstrapper.Core
         #region Nested Types
 
         /// <summary>
-        /// Tracks one error message. Blank messages never count as equal, so a blank message gets a
-        /// new tracker on every failure.
+        /// Tracks one error message. All blank messages count as equal, so they share one tracker
+        /// and their retries are limited too.
         /// </summary>
         private class AutoRetryTracker : System.IEquatable<AutoRetryTracker>
         {
@@ -203,7 +203,7 @@ namespace Bootstrapper.Core
 
                 if (tracker1.ErrorMessage.IsBlank() || tracker2.ErrorMessage.IsBlank())
                 {
-                    return false;
+                    return tracker1.ErrorMessage.IsBlank() && tracker2.ErrorMessage.IsBlank();
                 }
 
                 return string.Equals(tracker1.ErrorMessage, tracker2.ErrorMessage, System.StringComparison.OrdinalIgnoreCase);
@@ -211,14 +211,14 @@ namespace Bootstrapper.Core
 
             public static bool Equals(AutoRetryTracker tracker, string errorMessage)
             {
-                if (tracker == null || errorMessage == null)
+                if (tracker == null)
                 {
                     return false;
                 }
 
                 if (tracker.ErrorMessage.IsBlank() || errorMessage.IsBlank())
                 {
-                    return false;
+                    return tracker.ErrorMessage.IsBlank() && errorMessage.IsBlank();
                 }
 
                 return string.Equals(tracker.ErrorMessage, errorMessage, System.StringComparison.OrdinalIgnoreCase);

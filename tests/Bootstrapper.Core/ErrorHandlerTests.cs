@@ -54,6 +54,12 @@ namespace Tests.Bootstrapper.Core
             handler.HandleError(asked);
             Assert.Equal(1, wizard.Shown);
             Assert.Equal(Result.Abort, asked.Result);
+
+            // Blank messages share one count.
+            handler.HandleError(Error(""));
+            handler.HandleError(Error(" "));
+            handler.HandleError(Error(null));
+            Assert.Equal(2, wizard.Shown);
         }
 
         [Fact]

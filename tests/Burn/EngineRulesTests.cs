@@ -67,6 +67,11 @@ namespace Tests.Burn
 
             string expected = Environment.Is64BitOperatingSystem ? "/pf64/Acme/[x" : "/pf/Acme/[x";
             Assert.Equal(expected, engine.FormatString("[PlatformProgramFilesFolder][Vendor]/[x"));
+
+            // A bracket pair the engine leaves as it is ends the formatting.
+            var literal = System.Threading.Tasks.Task.Run(() => engine.FormatString("[Vendor] []"));
+            Assert.True(literal.Wait(5000));
+            Assert.Equal("Acme []", literal.Result);
         }
 
         [Fact]

@@ -302,9 +302,19 @@ namespace Bootstrapper.Core.Extraction
             // Unbind from bundle engine payloads to a temporary location.
             TempFolder tmp = TempFolder.Create();
             Log.WriteLine("Unbinding to temporary folder: " + tmp.FullName);
-            Unbinder unbinder = new Unbinder();
-            unbinder.Unbind(ExecutableLocation, OutputType.Bundle, tmp.FullName);
-            unbinder.DeleteTempFiles();
+            try
+            {
+                Unbinder unbinder = new Unbinder();
+                unbinder.Unbind(ExecutableLocation, OutputType.Bundle, tmp.FullName);
+                unbinder.DeleteTempFiles();
+            }
+            catch
+            {
+                // The caller only disposes a folder it receives.
+                tmp.Dispose();
+                throw;
+            }
+
             Log.WriteLine("Unbinding complete.");
 
             return tmp;
