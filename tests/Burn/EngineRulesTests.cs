@@ -3,6 +3,7 @@ namespace Tests.Burn
     using System;
     using System.ComponentModel;
     using System.Reflection;
+    using System.Threading.Tasks;
     using global::Bootstrapper.Core;
     using global::Burn;
     using Intel.Deployment.Package;
@@ -57,7 +58,7 @@ namespace Tests.Burn
         }
 
         [Fact]
-        public void FormatStringMapsPlatformFoldersAndFormatsUntilDone()
+        public async Task FormatStringMapsPlatformFoldersAndFormatsUntilDone()
         {
             var (engine, _) = MakeEngine();
             engine.SetStringVariable("ProgramFiles64Folder", "/pf64/");
@@ -69,9 +70,9 @@ namespace Tests.Burn
             Assert.Equal(expected, engine.FormatString("[PlatformProgramFilesFolder][Vendor]/[x"));
 
             // A bracket pair the engine leaves as it is ends the formatting.
-            var literal = System.Threading.Tasks.Task.Run(() => engine.FormatString("[Vendor] []"));
-            Assert.True(literal.Wait(5000));
-            Assert.Equal("Acme []", literal.Result);
+            var literal = Task.Run(() => engine.FormatString("[Vendor] []"));
+            Assert.Same(literal, await Task.WhenAny(literal, Task.Delay(5000)));
+            Assert.Equal("Acme []", await literal);
         }
 
         [Fact]
