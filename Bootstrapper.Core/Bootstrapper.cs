@@ -23,7 +23,7 @@ namespace Bootstrapper.Core
         private readonly IMutexManager mutexManager = new MutexManager();
         private IEventAggregator eventAggregator;
         internal ICommandSettings commandSettings;
-        private Type SetupApplicationType;
+        private Type setupApplicationType;
 
         #endregion // Private Fields
 
@@ -31,7 +31,7 @@ namespace Bootstrapper.Core
 
         internal ISetupApplication SetupApplication { get; private set; }
 
-        internal IUnityContainer unityContainer { get; private set; }
+        internal IUnityContainer UnityContainer { get; private set; }
 
         #endregion // Properties
 
@@ -40,7 +40,7 @@ namespace Bootstrapper.Core
         internal void Run<TSetupApplication>()
             where TSetupApplication : ISetupApplication
         {
-            this.SetupApplicationType = typeof(TSetupApplication);
+            this.setupApplicationType = typeof(TSetupApplication);
             this.Run();
         }
 
@@ -137,7 +137,7 @@ namespace Bootstrapper.Core
                 throw new ArgumentNullException(nameof(unityContainer));
             }
 
-            this.unityContainer = unityContainer;
+            this.UnityContainer = unityContainer;
 
             unityContainer.RegisterInstance(this.Engine);
             unityContainer.RegisterInstance(this.Command);
@@ -204,7 +204,7 @@ namespace Bootstrapper.Core
             // ICommandSettings is resolved only after the parts have initialized, because one of
             // them is expected to register it; until then FilterExitCode treats MupBehavior as
             // off.
-            this.commandSettings = this.unityContainer.Resolve<ICommandSettings>();
+            this.commandSettings = this.UnityContainer.Resolve<ICommandSettings>();
         }
 
         /// <summary>
@@ -215,9 +215,9 @@ namespace Bootstrapper.Core
         /// </summary>
         private Type GetSetupApplicationType()
         {
-            if (this.SetupApplicationType != null)
+            if (this.setupApplicationType != null)
             {
-                return this.SetupApplicationType;
+                return this.setupApplicationType;
             }
 
             string setupApplicationDllPath = this.GetSetupApplicationDllPath();

@@ -144,16 +144,16 @@ namespace Bootstrapper.Core
         public bool? GetBooleanVariable(string name)
         {
             long? numeric;
-            string string_;
+            string text;
 
             if ((numeric = GetNumericVariable(name)).HasValue)
             {
                 return numeric != 0;
             }
 
-            if ((string_ = GetStringVariable(name)) != null)
+            if ((text = GetStringVariable(name)) != null)
             {
-                return Evaluate(string_);
+                return Evaluate(text);
             }
 
             return null;

@@ -184,10 +184,10 @@ namespace PeltaNia
 		/// The delegate is read twice, so a handler removed on another thread in between can leave
 		/// it null at the call.
 		/// </summary>
-		protected virtual void raise_PropertyChanged(object value0, PropertyChangedEventArgs value1)
+		protected virtual void raise_PropertyChanged(object sender, PropertyChangedEventArgs e)
 		{
 			if (PropertyChanged != null)
-				PropertyChanged(value0, value1);
+				PropertyChanged(sender, e);
 		}
 
 		public virtual void OnPropertyChanged(string propertyName)

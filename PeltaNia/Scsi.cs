@@ -18,10 +18,10 @@ namespace PeltaNia
 		/// <summary>
 		/// Same null check as Drive; the handler can be removed between the check and the call.
 		/// </summary>
-		protected virtual void raise_PropertyChanged(object value0, PropertyChangedEventArgs value1)
+		protected virtual void raise_PropertyChanged(object sender, PropertyChangedEventArgs e)
 		{
 			if (PropertyChanged != null)
-				PropertyChanged(value0, value1);
+				PropertyChanged(sender, e);
 		}
 
 		public virtual void OnPropertyChanged(string propertyName)

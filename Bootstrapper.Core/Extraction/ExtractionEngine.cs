@@ -446,9 +446,9 @@ namespace Bootstrapper.Core.Extraction
                         if (string.IsNullOrWhiteSpace(extractionMapping.ResourceId) || 
                             Regex.IsMatch(driverRow.Id, extractionMapping.ResourceId))
                         {
-                            using (InfFile inffile = new InfFile(driverRow.SetupFile.ExtractPath))
+                            using (InfFile infFile = new InfFile(driverRow.SetupFile.ExtractPath))
                             {
-                                if (!inffile.IsInstallableOnOS(mupMapping.OSNT, mupMapping.OSArchitecture, mupMapping.OSVersion, mupMapping.OSProductType))
+                                if (!infFile.IsInstallableOnOS(mupMapping.OSNT, mupMapping.OSArchitecture, mupMapping.OSVersion, mupMapping.OSProductType))
                                 {
                                     continue;
                                 }
