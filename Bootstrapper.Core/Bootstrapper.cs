@@ -69,9 +69,9 @@ namespace Bootstrapper.Core
             }
             catch (Exception ex)
             {
-                // 1603 is the Windows Installer code for a fatal error during installation, used
-                // for any other unexpected exception.
-                exitCode = 1603;
+                // Windows Installer's code for a fatal error during installation is used for any
+                // other unexpected exception.
+                exitCode = Intel.Deployment.Framework.Error.ERROR_INSTALL_FAILURE;
                 Log.WriteException(ex);
 
                 try

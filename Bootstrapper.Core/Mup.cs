@@ -28,11 +28,11 @@ namespace Bootstrapper.Core
             new MupReturnCode("SUCCESS", 0),
             new MupReturnCode("REBOOTING_SYSTEM", 1641),
             new MupReturnCode("REBOOT_REQUIRED", 3010),
-            new MupReturnCode("ERROR", 1223, 1602, 1603 ), // this one's a bit of a lie but it is the available code from MSI with the closest context
-            new MupReturnCode("UNKNOWN_OPTION", 1639 ),
-            new MupReturnCode("NO_DOWNGRADE", 20005 ),
+            new MupReturnCode("ERROR", Error.ERROR_CANCELLED, Error.ERROR_INSTALL_USEREXIT, Error.ERROR_INSTALL_FAILURE ), // this one's a bit of a lie but it is the available code from MSI with the closest context
+            new MupReturnCode("UNKNOWN_OPTION", Error.ERROR_INVALID_COMMANDLINE ),
+            new MupReturnCode("NO_DOWNGRADE", CoreError.DowngradeRefused ),
             new MupReturnCode("PASSWORD_REQUIRED", 5 ),
-            new MupReturnCode("ERROR_INSTALL_PLATFORM_UNSUPPORTED", 1633, 20002, 20004 ),
+            new MupReturnCode("ERROR_INSTALL_PLATFORM_UNSUPPORTED", 1633, CoreError.InvalidOperatingSystem, CoreError.NoDeviceMatch ),
         };
 
         /// <summary>

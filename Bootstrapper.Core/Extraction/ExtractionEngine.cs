@@ -109,8 +109,7 @@ namespace Bootstrapper.Core.Extraction
             {
                 Log.WriteException(ex);
 
-                // ERROR_CANCELLED
-                return 1223;
+                return Error.ERROR_CANCELLED;
             }
             catch (Exception ex)
             {
