@@ -102,7 +102,7 @@ namespace PeltaNia
 		/// </summary>
 		public virtual bool IsEmpty
 		{
-			get { Guid empty = Guid.Empty; return this.Equals(empty); }
+			get { return this.Equals(Guid.Empty); }
 		}
 
 		public uint group1;

@@ -1,6 +1,3 @@
-using Microsoft.VisualBasic;
-using System.Runtime.CompilerServices;
-
 namespace PeltaNia
 {
     public enum brasatec_pci_negotiated_link_rate : byte

@@ -96,7 +96,7 @@ namespace Bootstrapper.Core.Extraction
                 using (TempFolder tmp = UnbindToTempFolder())
                 {
                     List<ExtractionMapping> extractionMappings = GetAllExtractionMappings(tmp.FullName, mupMappings, destination)
-                        .Where(mapping => engine.Evaluate(mapping.Condition, false)).ToList()
+                        .Where(mapping => engine.Evaluate(mapping.Condition, false))
                         .Where(mapping => mapping.SourceType == ExtractionMappingSource.MsiPackage).ToList();
 
                     if (extractionMappings.Any())
@@ -331,7 +331,7 @@ namespace Bootstrapper.Core.Extraction
                 {
                     ExtractFromMsiPackage(database, mappingsMatchingMsiFile, infOnly, mupExtract, appendInfInfoToPath);
                     CopyFilesToDestination(mappingsMatchingMsiFile);
-                };
+                }
             }
         }
 
